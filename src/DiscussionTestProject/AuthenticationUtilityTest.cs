@@ -61,8 +61,8 @@ namespace DiscussionTestProject {
         /// <summary>
         ///A test for LogOn with a data driven test
         ///</summary>
-        [DataSource("System.Data.SqlClient", "Data Source=(local);Initial "
-            + "Catalog=DiscussionDatabase;Integrated Security=True",
+        [DataSource("Npgsql", "Host=localhost;Database=DiscussionDatabase;"
+            + "Username=postgres;Password=postgres",
             "UnitTestLogOnData", DataAccessMethod.Sequential), TestMethod()]
         public void MultiLogOnTest() {
             AuthenticationUtility target = new AuthenticationUtility();
