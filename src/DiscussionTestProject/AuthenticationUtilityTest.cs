@@ -59,6 +59,16 @@ namespace DiscussionTestProject {
 
 
         /// <summary>
+        ///A test for LogOn with an empty password
+        ///</summary>
+        [TestMethod()]
+        public void LogOnPasswordRequiredTest() {
+            AuthenticationUtility target = new AuthenticationUtility();
+            Assert.ThrowsExactly<UserNameOrPasswordRequiredException>(() => target.LogOn("Euro", string.Empty));
+        }
+
+
+        /// <summary>
         ///A test for LogOn with a data driven test
         ///</summary>
         [DataSource("Npgsql", "Host=localhost;Database=DiscussionDatabase;"
